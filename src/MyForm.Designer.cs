@@ -107,7 +107,7 @@ namespace DNSChanger_en
             this.rilevainterfaccerete.TabIndex = 1;
             this.rilevainterfaccerete.Text = "Detect Network Interfaces";
             this.rilevainterfaccerete.UseVisualStyleBackColor = true;
-            this.rilevainterfaccerete.Click += new System.EventHandler(this.button1_Click);
+            this.rilevainterfaccerete.Click += new System.EventHandler(this.rilevainterfaccerete_Click);
             // 
             // risultatolabel
             // 
@@ -238,7 +238,7 @@ namespace DNSChanger_en
             this.Cisco.TabIndex = 14;
             this.Cisco.Text = "Cisco Umbrella";
             this.Cisco.UseVisualStyleBackColor = true;
-            this.Cisco.Click += new System.EventHandler(this.button2_Click);
+            this.Cisco.Click += new System.EventHandler(this.Cisco_Click);
             // 
             // Quad9
             // 
@@ -309,7 +309,7 @@ namespace DNSChanger_en
             this.PerformanceQuad9.TabIndex = 21;
             this.PerformanceQuad9.Text = "Test Performance Quad9";
             this.PerformanceQuad9.UseVisualStyleBackColor = true;
-            this.PerformanceQuad9.Click += new System.EventHandler(this.PerformanceOpendns_Click);
+            this.PerformanceQuad9.Click += new System.EventHandler(this.PerformanceQuad9_Click);
             // 
             // Comodo
             // 
@@ -319,7 +319,7 @@ namespace DNSChanger_en
             this.Comodo.TabIndex = 22;
             this.Comodo.Text = "Comodo";
             this.Comodo.UseVisualStyleBackColor = true;
-            this.Comodo.Click += new System.EventHandler(this.button2_Click_1);
+            this.Comodo.Click += new System.EventHandler(this.Comodo_Click);
             // 
             // ComodoHelp
             // 
@@ -339,7 +339,7 @@ namespace DNSChanger_en
             this.PerformanceComodo.TabIndex = 24;
             this.PerformanceComodo.Text = "Test Performance Comodo";
             this.PerformanceComodo.UseVisualStyleBackColor = true;
-            this.PerformanceComodo.Click += new System.EventHandler(this.button4_Click);
+            this.PerformanceComodo.Click += new System.EventHandler(this.PerformanceComodo_Click);
             // 
             // AdGuard
             // 

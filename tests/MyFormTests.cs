@@ -41,8 +41,8 @@ public class MyFormTests
     [Fact]
     public void RilevaInterfacceElencaOgniSchedaEUnSecondoClicSostituisce()
     {
-        clic("button1_Click");
-        clic("button1_Click");
+        clic("rilevainterfaccerete_Click");
+        clic("rilevainterfaccerete_Click");
         NetworkInterface[] schede = NetworkInterface.GetAllNetworkInterfaces();
         Assert.Equal(schede.Length, voci().Length);
         for (int i = 0; i < schede.Length; i++)
@@ -55,7 +55,7 @@ public class MyFormTests
     [Fact]
     public void RilevaDnsInUsoElencaGliIndirizziDiOgniScheda()
     {
-        clic("button1_Click");
+        clic("rilevainterfaccerete_Click");
         clic("rilevadnsinuso_Click");
         NetworkInterface[] schede = NetworkInterface.GetAllNetworkInterfaces();
         Assert.Equal(schede.Length, voci().Length);
