@@ -36,12 +36,9 @@ namespace DNSChanger_en
 
         private void disposeComponents()
         {
-            System.ComponentModel.IContainer container = this.components;
-
-            if (container != null)
+            if (components != null)
             {
-                container.Dispose();
-                return;
+                components.Dispose();
             }
         }
         private void InitializeComponent()
